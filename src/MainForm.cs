@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace EvteMex
+{
+    class MainForm : Form
+    {
+        public MainForm(hywService.hywWebService testmarket)
+        {
+            Font = GlobalResourceManager.Font;
+        }
+    }
+}
