@@ -4,7 +4,7 @@ namespace EvteMex
 {
     class LoginForm : Form
     {
-        public LoginForm(ESPlus.Rapid.IRapidPassiveEngine engine, ESPlus.Application.CustomizeInfo.ComplexCustomizeHandler customizeHandler, MainForm mainForm, hywService.hywWebService testmarket)
+        public LoginForm(ESPlus.Rapid.IRapidPassiveEngine engine, ESPlus.Application.CustomizeInfo.ComplexCustomizeHandler customizeHandler, MainForm mainForm, hywService.hywWebService webService)
         {
             Text = "登录";
             Font = GlobalResourceManager.Font;

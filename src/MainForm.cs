@@ -4,7 +4,7 @@ namespace EvteMex
 {
     class MainForm : Form
     {
-        public MainForm(hywService.hywWebService testmarket)
+        public MainForm(hywService.hywWebService webService)
         {
             Font = GlobalResourceManager.Font;
         }

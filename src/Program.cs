@@ -18,13 +18,13 @@ namespace EvteMex
                 // SetCompatibleTextRenderingDefault throws once a window exists.
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                hywService.hywWebService testmarket = new hywService.hywWebService();
-                testmarket.Loading(DeWebCommand);
+                hywService.hywWebService webService = new hywService.hywWebService();
+                webService.Loading(DeWebCommand);
                 GlobalResourceManager.Initialize();
                 ESPlus.GlobalUtil.SetMaxLengthOfUserID(20);
                 ESPlus.GlobalUtil.SetMaxLengthOfMessage(10*1024*1024);
                 OMCS.GlobalUtil.SetMaxLengthOfUserID(20);
-                MainForm mainForm = new MainForm(testmarket);
+                MainForm mainForm = new MainForm(webService);
                
                 //创建被动式RapidPassiveEngine
                 ESPlus.Rapid.IRapidPassiveEngine engine = ESPlus.Rapid.RapidEngineFactory.CreatePassiveEngine();
@@ -44,7 +44,7 @@ namespace EvteMex
                     // than the old value.
                     ConfigurationManager.RefreshSection("appSettings");
                 }
-                LoginForm loginForm = new LoginForm(engine, customizeHandler, mainForm, testmarket);
+                LoginForm loginForm = new LoginForm(engine, customizeHandler, mainForm, webService);
                 // Cancelling login ends the program without showing the main window.
                 if (loginForm.ShowDialog() != DialogResult.OK)
                     return;
